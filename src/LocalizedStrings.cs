@@ -18,8 +18,7 @@ namespace Localization {
         internal static global::System.Resources.ResourceManager ResourceStore {
             get {
                 if (object.ReferenceEquals(resourceManager, null)) {
-                    global::System.Resources.ResourceManager e = new global::System.Resources.ResourceManager(global::ResourceKeyResolver.Resolve(17840), typeof(LocalizedStrings).Assembly);
-                    resourceManager = e;
+                    resourceManager = new global::System.Resources.ResourceManager(global::ResourceKeyResolver.Resolve(17840), typeof(LocalizedStrings).Assembly);
                 }
                 return resourceManager;
             }

@@ -1,7 +1,4 @@
 namespace Localization {
-    using System.Reflection;
-    
-    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     internal class LocalizedStrings {
